@@ -1,0 +1,34 @@
+using System;
+
+#nullable enable
+
+public sealed class PageCache : ContentBase, ICatalogWriter
+{
+	public Func<string> TextSource { get; }
+
+	public Action<string> TextSink { get; }
+
+	/// <summary>
+	/// Null when no readiness check was given; test before invoking.
+	/// </summary>
+	public Func<bool>? ReadyCheck { get; }
+
+	public Func<bool>? EnabledCheck { get; }
+
+	/// <summary>
+	/// Null means no count was given, which differs from zero.
+	/// </summary>
+	public int? OptionalCount { get; }
+
+	public bool IsActive { get; }
+
+	public string NameText { get; }
+
+	public string TitleText { get; }
+
+	public string LabelText { get; }
+
+	public Func<bool>? VisibilityCheck { get; }
+
+	public bool IsHidden { get; }
+}
