@@ -24,6 +24,24 @@ public sealed class AnimationTrack : TweenBase, ICatalogWriter
     public Func<float, float> ValueCurve { get; }
     public Func<bool> CanStart { get; }
     public bool IsLooping { get; }
+    public AnimationTrack(Func<float> progress, Action<float> onUpdate, float duration, float delay, Func<bool> isComplete, int repeatCount, string label, string targetName, string category, string description, string tag, Func<float, float> easingCurve, Func<float, float> valueCurve, Func<bool> canStart, bool isLooping)
+    {
+        Progress = progress;
+        OnUpdate = onUpdate;
+        Duration = duration;
+        Delay = delay;
+        IsComplete = isComplete;
+        RepeatCount = repeatCount;
+        Label = label;
+        TargetName = targetName;
+        Category = category;
+        Description = description;
+        Tag = tag;
+        EasingCurve = easingCurve;
+        ValueCurve = valueCurve;
+        CanStart = canStart;
+        IsLooping = isLooping;
+    }
 }
 
 /// <summary>
@@ -33,4 +51,9 @@ public sealed class AnimationClip : AnimationBase, ICatalogWriter
 {
     public string TargetKey { get; }
     public Func<bool> IsReady { get; }
+    public AnimationClip(string targetKey, Func<bool> isReady)
+    {
+        TargetKey = targetKey;
+        IsReady = isReady;
+    }
 }

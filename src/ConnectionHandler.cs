@@ -31,4 +31,19 @@ public sealed class ConnectionHandler : ConnectionBase, ICatalogWriter
 	public Func<bool> IsReadOnly { get; }
 
 	public bool IsActive { get; }
+
+	public ConnectionHandler(Func<string?>? title, Action<string?>? messageHandler, Func<bool> isEnabled, Func<bool> isVisible, int? timeout, bool isCacheable, string? endpoint, string? token, string? region, Func<bool> isReadOnly, bool isActive)
+	{
+		Title = title;
+		MessageHandler = messageHandler;
+		IsEnabled = isEnabled;
+		IsVisible = isVisible;
+		Timeout = timeout;
+		IsCacheable = isCacheable;
+		Endpoint = endpoint;
+		Token = token;
+		Region = region;
+		IsReadOnly = isReadOnly;
+		IsActive = isActive;
+	}
 }

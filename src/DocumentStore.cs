@@ -42,4 +42,23 @@ public sealed class DocumentStore : DocumentBase, ICatalogWriter
 	public Func<string> TitleSource { get; }
 
 	public Action<string> LogSink { get; }
+
+	public DocumentStore(int pageCount, Func<string?, bool> pageFilter, string pathText, string keyText, Func<bool>? saveCheck, Func<bool>? loadCheck, Func<bool>? closeCheck, string headerText, string? footerText, string rootPath, bool isDirty, bool isLocked, HandlerOptions state, Func<string> titleSource, Action<string> logSink)
+	{
+		PageCount = pageCount;
+		PageFilter = pageFilter;
+		PathText = pathText;
+		KeyText = keyText;
+		SaveCheck = saveCheck;
+		LoadCheck = loadCheck;
+		CloseCheck = closeCheck;
+		HeaderText = headerText;
+		FooterText = footerText;
+		RootPath = rootPath;
+		IsDirty = isDirty;
+		IsLocked = isLocked;
+		State = state;
+		TitleSource = titleSource;
+		LogSink = logSink;
+	}
 }

@@ -6,4 +6,9 @@
 public sealed class ForwardingHandler : ForwardingBase, ICatalogWriter
 {
 	public ICatalogWriter? Source { get; }
+
+	public ForwardingHandler(ICatalogWriter? source)
+	{
+		Source = source;
+	}
 }

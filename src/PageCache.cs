@@ -31,4 +31,19 @@ public sealed class PageCache : ContentBase, ICatalogWriter
 	public Func<bool>? VisibilityCheck { get; }
 
 	public bool IsHidden { get; }
+
+	public PageCache(Func<string> textSource, Action<string> textSink, Func<bool>? readyCheck, Func<bool>? enabledCheck, int? optionalCount, bool isActive, string nameText, string titleText, string labelText, Func<bool>? visibilityCheck, bool isHidden)
+	{
+		TextSource = textSource;
+		TextSink = textSink;
+		ReadyCheck = readyCheck;
+		EnabledCheck = enabledCheck;
+		OptionalCount = optionalCount;
+		IsActive = isActive;
+		NameText = nameText;
+		TitleText = titleText;
+		LabelText = labelText;
+		VisibilityCheck = visibilityCheck;
+		IsHidden = isHidden;
+	}
 }

@@ -31,4 +31,19 @@ public sealed class SessionHandler : SessionHandlerBase, ICatalogWriter
 	public string? Host { get; }
 
 	public bool IsActive { get; }
+
+	public SessionHandler(Func<string?>? title, Action<string?>? messageHandler, Action? completed, Func<bool> isEnabled, HandlerOptions options, string? endpoint, string? token, string? region, string? culture, string? host, bool isActive)
+	{
+		Title = title;
+		MessageHandler = messageHandler;
+		Completed = completed;
+		IsEnabled = isEnabled;
+		Options = options;
+		Endpoint = endpoint;
+		Token = token;
+		Region = region;
+		Culture = culture;
+		Host = host;
+		IsActive = isActive;
+	}
 }
