@@ -55,9 +55,7 @@ public class HolderTests
 	[Fact]
 	public void SessionKeepsGivenOptionsAndNullCompletion()
 	{
-		Func<string> title = () => "title";
-		Action<string> message = _ => { };
-		var s = new SessionHandler(title, message, null, On, Options, "endpoint", "token", "region", "culture", "host", true);
-		Assert.Equal((title, message, (Action)null, On, Options, "endpoint", "token", "region", "culture", "host", true), (s.Title, s.MessageHandler, s.Completed, s.IsEnabled, s.Options, s.Endpoint, s.Token, s.Region, s.Culture, s.Host, s.IsActive));
+		var s = new SessionHandler(Text, Sink, null, On, Options, "endpoint", "token", "region", "culture", "host", true);
+		Assert.Equal((Text, Sink, (Action)null, On, Options, "endpoint", "token", "region", "culture", "host", true), (s.Title, s.MessageHandler, s.Completed, s.IsEnabled, s.Options, s.Endpoint, s.Token, s.Region, s.Culture, s.Host, s.IsActive));
 	}
 }
